@@ -40,7 +40,7 @@ public class ScreenTransitionManager : MonoBehaviour {
 		}
 		CanvasGroup group = GetComponent<CanvasGroup>();
 		group.alpha = System.Math.Clamp(group.alpha + speed * Time.deltaTime, 0f, 1f);
-			if (group.alpha == (speed < 0f ? 0f : 1f)) {
+		if (group.alpha == (speed < 0f ? 0f : 1f)) {
 			speed = 0f;
 			if (scene >= 0) {
 				SceneManager.LoadScene(scene);
